@@ -19,6 +19,7 @@ namespace I2.Loc
 		/// </summary>
 		public static string CurrentLanguage;
 
+		static readonly string[] mRTLLanguages = { "ar", "he", "fa", "ur" };
 		static string[] mLanguages;
 		static Dictionary<string, string[]> mTerms;
 
@@ -58,7 +59,7 @@ namespace I2.Loc
 				return null;
 
 			string text = column < row.Length ? row[column] : "";
-			if (!FixForRTL || Array.IndexOf(new[] { "ar", "he", "fa", "ur" }, language) < 0)
+			if (!FixForRTL || Array.IndexOf(mRTLLanguages, language) < 0)
 				return text;
 
 			char[] chars = text.ToCharArray();
